@@ -97,8 +97,8 @@ namespace WindowsFormsApplication1
 
                     _XmlTW.WriteElementString("SoundLocation", ((myTimerDataNew)_item.Tag).strWavPath);
                     _XmlTW.WriteElementString("Time", ((myTimerDataNew)_item.Tag).TimerTime.ToString());
-                    // Throws if UniqueID is null, as it is for presets imported from the binary
-                    // file or read from XML without a UniqueID element.
+                    // Throws if UniqueID is null, as it is for presets read from XML without a
+                    // UniqueID element.
                     _XmlTW.WriteElementString("UniqueID", ((myTimerDataNew)_item.Tag).UniqueID.ToString());
 
                     _XmlTW.WriteEndElement();
@@ -383,9 +383,11 @@ namespace WindowsFormsApplication1
                             _myTimerDataNew.strWavPath = "";
                         }
                         // The old format stores milliseconds as a double, so dividing converts to
-                        // seconds. For example, 90500 becomes 90.5, and assigning that to
-                        // TimerTime assumes the field type accepts it.
-                        _myTimerDataNew.TimerTime = _myTData.TimerTime / 1000;
+                        // seconds, rounded to the whole seconds that the XML file holds. For
+                        // example, 90500 becomes 91.
+                        _myTimerDataNew.TimerTime = Math.Round(_myTData.TimerTime / 1000, MidpointRounding.AwayFromZero);
+                        // my_WritePresets needs an ID for every preset.
+                        _myTimerDataNew.UniqueID = Guid.NewGuid().ToString();
 
                         // Presets added before an exception stay in the menu; the import is not
                         // rolled back.
