@@ -4,7 +4,7 @@ namespace WindowsFormsApplication1 {
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        internal System.Windows.Forms.ContextMenuStrip c_menu_Presets;
+        private System.Windows.Forms.ContextMenuStrip c_menu_Presets;
         private System.Windows.Forms.ToolStripMenuItem c_menuItem_AddNewTimer;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.TabControl c_tabControl;
