@@ -416,7 +416,7 @@ namespace WindowsFormsApplication1 {
             this.MinimizeBox = false;
             this.Name = "frmOptions";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Options";
             this.c_group_TitleBar.ResumeLayout(false);
             this.c_group_TitleBar.PerformLayout();
