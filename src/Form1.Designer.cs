@@ -236,7 +236,7 @@ namespace WindowsFormsApplication1 {
             // c_notifyIcon
             // 
             this.c_notifyIcon.ContextMenuStrip = this.c_menu_Tray;
-            this.c_notifyIcon.Text = "Timer & Stopwatch";
+            this.c_notifyIcon.Text = "Timer and Stopwatch";
             this.c_notifyIcon.Visible = true;
             this.c_notifyIcon.MouseClick += new System.Windows.Forms.MouseEventHandler(this.c_notifyIcon_MouseClick);
             // 
@@ -272,7 +272,7 @@ namespace WindowsFormsApplication1 {
             this.Controls.Add(this.c_btn_Options);
             this.MinimumSize = new System.Drawing.Size(316, 230);
             this.Name = "Form1";
-            this.Text = "Timer & Stopwatch";
+            this.Text = "Timer and Stopwatch";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
             this.c_menu_Presets.ResumeLayout(false);

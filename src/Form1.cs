@@ -277,22 +277,34 @@ namespace WindowsFormsApplication1
                 _wavPath = myOptions.c_txtBox_DefaultSoundPath.Text.Trim();
             }
 
+            if (_wavPath != "" && _wavPath != "Default Ding")
+            {
+                mySoundPlayer.SoundLocation = _wavPath;
+                try
+                {
+                    mySoundPlayer.Load();
+                }
+                catch (Exception _loadError)
+                {
+                    // A sound file that can't be read gets the built-in sound. Loaded here, as under
+                    // Mono a failed load in Play's own thread would end the program.
+                    Console.WriteLine(_loadError.Message);
+                    _wavPath = "";
+                }
+            }
+
             if (_wavPath == "" || _wavPath == "Default Ding")
             {
                 SystemSounds.Exclamation.Play();
                 c_timer_SoundRepeat.Enabled = _repeat;
             }
+            else if (_repeat)
+            {
+                mySoundPlayer.PlayLooping();
+            }
             else
             {
-                mySoundPlayer.SoundLocation = _wavPath;
-                if (_repeat)
-                {
-                    mySoundPlayer.PlayLooping();
-                }
-                else
-                {
-                    mySoundPlayer.Play();
-                }
+                mySoundPlayer.Play();
             }
 
             if (_repeat)

@@ -120,7 +120,7 @@ namespace WindowsFormsApplication1 {
             this.c_chkbox_DisplayTimeInTitleBar.Name = "c_chkbox_DisplayTimeInTitleBar";
             this.c_chkbox_DisplayTimeInTitleBar.Size = new System.Drawing.Size(140, 20);
             this.c_chkbox_DisplayTimeInTitleBar.TabIndex = 1;
-            this.c_chkbox_DisplayTimeInTitleBar.Text = "Show the time of the:";
+            this.c_chkbox_DisplayTimeInTitleBar.Text = "Show the time of:";
 
             // 
             // c_radio_TBTimer
