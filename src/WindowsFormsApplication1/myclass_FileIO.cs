@@ -28,7 +28,11 @@ namespace WindowsFormsApplication1
             // With no resolver, external entities and DTDs referenced by the file are never
             // fetched while it loads.
             _xmlDoc.XmlResolver = null;
-            _xmlDoc.Load(_FStream);
+            // The stream is closed once the file is loaded, also when loading throws.
+            using (_FStream)
+            {
+                _xmlDoc.Load(_FStream);
+            }
             // Matches Preset elements at any depth, not only the direct children of PresetsGroup.
             XmlNodeList _preset_nl = _xmlDoc.GetElementsByTagName("Preset");
             foreach (XmlElement _preset_elem in _preset_nl)
@@ -79,35 +83,42 @@ namespace WindowsFormsApplication1
             // existing file is overwritten.
             XmlTextWriter _XmlTW = new XmlTextWriter(inFilePath, null);
 
-            _XmlTW.Formatting = Formatting.Indented;
-
-            Console.WriteLine(inPresetMenu.Items.Count);
-
-            _XmlTW.WriteStartDocument();
-            _XmlTW.WriteStartElement("PresetsGroup");
-            foreach (ToolStripItem _item in inPresetMenu.Items)
+            // The writer is closed in finally, so a failure partway through does not leave the
+            // file open and locked.
+            try
             {
-                if (_item.Tag != null)
+                _XmlTW.Formatting = Formatting.Indented;
+
+                Console.WriteLine(inPresetMenu.Items.Count);
+
+                _XmlTW.WriteStartDocument();
+                _XmlTW.WriteStartElement("PresetsGroup");
+                foreach (ToolStripItem _item in inPresetMenu.Items)
                 {
-                    _XmlTW.WriteStartElement("Preset");
+                    if (_item.Tag != null)
+                    {
+                        _XmlTW.WriteStartElement("Preset");
 
-                    // Assumes every tagged item holds a myTimerDataNew; any other Tag type throws
-                    // InvalidCastException partway through, leaving the file incomplete.
-                    _XmlTW.WriteAttributeString("Name", ((myTimerDataNew)_item.Tag).strTimerName);
+                        // Assumes every tagged item holds a myTimerDataNew; any other Tag type throws
+                        // InvalidCastException partway through, leaving the file incomplete.
+                        _XmlTW.WriteAttributeString("Name", ((myTimerDataNew)_item.Tag).strTimerName);
 
-                    _XmlTW.WriteElementString("SoundLocation", ((myTimerDataNew)_item.Tag).strWavPath);
-                    _XmlTW.WriteElementString("Time", ((myTimerDataNew)_item.Tag).TimerTime.ToString());
-                    // Throws if UniqueID is null, as it is for presets read from XML without a
-                    // UniqueID element.
-                    _XmlTW.WriteElementString("UniqueID", ((myTimerDataNew)_item.Tag).UniqueID.ToString());
+                        _XmlTW.WriteElementString("SoundLocation", ((myTimerDataNew)_item.Tag).strWavPath);
+                        _XmlTW.WriteElementString("Time", ((myTimerDataNew)_item.Tag).TimerTime.ToString());
+                        // Throws if UniqueID is null, as it is for presets read from XML without a
+                        // UniqueID element.
+                        _XmlTW.WriteElementString("UniqueID", ((myTimerDataNew)_item.Tag).UniqueID.ToString());
 
-                    _XmlTW.WriteEndElement();
+                        _XmlTW.WriteEndElement();
+                    }
                 }
+                // WriteEndDocument closes every element still open, including PresetsGroup.
+                _XmlTW.WriteEndDocument();
             }
-            // WriteEndDocument closes every element still open, including PresetsGroup.
-            _XmlTW.WriteEndDocument();
-
-            _XmlTW.Close();
+            finally
+            {
+                _XmlTW.Close();
+            }
         }
 
         /*use this one for the options (all of them) */
@@ -122,7 +133,11 @@ namespace WindowsFormsApplication1
 
             XmlDocument _xmlDoc = new XmlDocument();
             _xmlDoc.XmlResolver = null;
-            _xmlDoc.Load(_FStream);
+            // The stream is closed once the file is loaded, also when loading throws.
+            using (_FStream)
+            {
+                _xmlDoc.Load(_FStream);
+            }
             // Every Options element is applied in document order, so a later one overrides values
             // set by an earlier one.
             XmlNodeList _preset_nl = _xmlDoc.GetElementsByTagName("Options");
