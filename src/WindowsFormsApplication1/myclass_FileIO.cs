@@ -140,32 +140,30 @@ namespace WindowsFormsApplication1
             }
             // Every Options element is applied in document order, so a later one overrides values
             // set by an earlier one.
-            XmlNodeList _preset_nl = _xmlDoc.GetElementsByTagName("Options");
+            XmlNodeList _options_nl = _xmlDoc.GetElementsByTagName("Options");
 
-            foreach (XmlElement _preset_elem in _preset_nl)
+            foreach (XmlElement _options_elem in _options_nl)
             {
-                XmlAttributeCollection _preset_attribs = _preset_elem.Attributes;
-
-                foreach (XmlNode _preset_childnode in _preset_elem.ChildNodes)
+                foreach (XmlNode _options_childnode in _options_elem.ChildNodes)
                 {
-                    switch (_preset_childnode.Name)
+                    switch (_options_childnode.Name)
                     {
                         case "DisplayPresetNameInTitleBar":
-                            infrmOptions.c_chkbox_DisplayPresetNameInTitleBar.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_DisplayPresetNameInTitleBar.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "DisplayTimeInTitleBar":
-                            infrmOptions.c_chkbox_DisplayTimeInTitleBar.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_DisplayTimeInTitleBar.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "AlwaysIsOnTop":
-                            infrmOptions.c_chkbox_AlwaysOT.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_AlwaysOT.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "XButtonToSystemTray":
-                            infrmOptions.c_chkbox_XSysTray.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_XSysTray.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "TimeToDisplayInTitleBar":
                             // Any value other than "Timer" selects the stopwatch radio button,
                             // including an empty or misspelled value.
-                            if (_preset_childnode.InnerText.Trim() == "Timer")
+                            if (_options_childnode.InnerText.Trim() == "Timer")
                             {
                                 infrmOptions.c_radio_TBTimer.Checked = true;
                             }
@@ -175,34 +173,34 @@ namespace WindowsFormsApplication1
                             }
                             break;
                         case "PopUpWindowNotification":
-                            infrmOptions.c_chkbox_PopUpWindow.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_PopUpWindow.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "PlaySoundWhenTimerCompletes":
-                            infrmOptions.c_chkbox_PlaySound.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_PlaySound.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "RepeatTimerSound":
-                            infrmOptions.c_chkbox_RepeatSound.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkbox_RepeatSound.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "DefaultSoundFilename":
                             // An empty filename is shown as the text "Default Ding" rather than
                             // being left blank.
-                            if (_preset_childnode.InnerText.Trim() == "")
+                            if (_options_childnode.InnerText.Trim() == "")
                             {
                                 infrmOptions.c_txtBox_DefaultSoundPath.Text = "Default Ding";
                             }
                             else
                             {
-                                infrmOptions.c_txtBox_DefaultSoundPath.Text = _preset_childnode.InnerText.Trim();
+                                infrmOptions.c_txtBox_DefaultSoundPath.Text = _options_childnode.InnerText.Trim();
                             }
                             break;
                         case "RestartTimerWhenDone":
-                            infrmOptions.c_chkBox_RestartTimerAuto.Checked = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.c_chkBox_RestartTimerAuto.Checked = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "StartWindowLocationX":
                             // Read as Int16, so a value outside -32768 to 32767 throws
                             // OverflowException. A negative coordinate is stored as its absolute
                             // value, for example -120 becomes 120.
-                            Int32 _startWindowLocationX = Convert.ToInt16(_preset_childnode.InnerText.Trim());
+                            Int32 _startWindowLocationX = Convert.ToInt16(_options_childnode.InnerText.Trim());
                             if (_startWindowLocationX < 0)
                             {
                                 infrmOptions.StartWindowLocationX = _startWindowLocationX * -1;
@@ -213,7 +211,7 @@ namespace WindowsFormsApplication1
                             }
                             break;
                         case "StartWindowLocationY":
-                            Int32 _startWindowLocationY = Convert.ToInt16(_preset_childnode.InnerText.Trim());
+                            Int32 _startWindowLocationY = Convert.ToInt16(_options_childnode.InnerText.Trim());
                             if (_startWindowLocationY < 0)
                             {
                                 infrmOptions.StartWindowLocationY = _startWindowLocationY * -1;
@@ -226,37 +224,37 @@ namespace WindowsFormsApplication1
                         case "StartWindowWidth":
                             // Width and height must fit an unsigned 16-bit value (0 to 65535);
                             // negative or larger values throw.
-                            infrmOptions.StartWindowWidth = Convert.ToUInt16(_preset_childnode.InnerText.Trim());
+                            infrmOptions.StartWindowWidth = Convert.ToUInt16(_options_childnode.InnerText.Trim());
                             break;
                         case "StartWindowHeight":
-                            infrmOptions.StartWindowHeight = Convert.ToUInt16(_preset_childnode.InnerText.Trim());
+                            infrmOptions.StartWindowHeight = Convert.ToUInt16(_options_childnode.InnerText.Trim());
                             break;
                         case "MinimizeToTrayBallonHasShown":
-                            infrmOptions.MinimizeToTrayBallonHasShown = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.MinimizeToTrayBallonHasShown = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "StopSoundsBalloonShouldShow":
-                            infrmOptions.StopSoundsBalloonShouldShow = Convert.ToBoolean(_preset_childnode.InnerText.Trim());
+                            infrmOptions.StopSoundsBalloonShouldShow = Convert.ToBoolean(_options_childnode.InnerText.Trim());
                             break;
                         case "RegistrationName":
-                            infrmOptions.RegistrationName = _preset_childnode.InnerText.Trim();
+                            infrmOptions.RegistrationName = _options_childnode.InnerText.Trim();
                             break;
                         case "RegistrationCode":
-                            infrmOptions.RegistrationCode = _preset_childnode.InnerText.Trim();
+                            infrmOptions.RegistrationCode = _options_childnode.InnerText.Trim();
                             break;
                         case "LastTimerShowing":
-                            infrmOptions.LastTimerShowing = _preset_childnode.InnerText.Trim();
+                            infrmOptions.LastTimerShowing = _options_childnode.InnerText.Trim();
                             break;
                         case "LastTabShowing":
-                            infrmOptions.LastTabShowing = _preset_childnode.InnerText.Trim();
+                            infrmOptions.LastTabShowing = _options_childnode.InnerText.Trim();
                             break;
                         case "TimerDisplayTag":
-                            infrmOptions.TimerDisplayTag = _preset_childnode.InnerText.Trim();
+                            infrmOptions.TimerDisplayTag = _options_childnode.InnerText.Trim();
                             // The display is redrawn as soon as the tag is read, so it reflects
                             // the saved format without waiting for the rest of the file.
                             infrmOptions.my_ChangeTimerDigitDisplay(infrmOptions.TimerDisplayTag);
                             break;
                         case "SWDisplayTag":
-                            infrmOptions.SWDisplayTag = _preset_childnode.InnerText.Trim();
+                            infrmOptions.SWDisplayTag = _options_childnode.InnerText.Trim();
                             infrmOptions.my_ChangeSWDigitDisplay(infrmOptions.SWDisplayTag);
                             break;
                     }
