@@ -372,9 +372,9 @@ namespace WindowsFormsApplication1
 
                     // The file must contain a single myTimerData array at its root, otherwise the
                     // cast throws and the catch ends the import.
-                    myTimerData[] p_struct = (myTimerData[])_BFormatter.Deserialize(_MyFileStream);
+                    myTimerData[] _oldPresets = (myTimerData[])_BFormatter.Deserialize(_MyFileStream);
 
-                    foreach (myTimerData _myTData in p_struct)
+                    foreach (myTimerData _myTData in _oldPresets)
                     {
                         myTimerDataNew _myTimerDataNew = new myTimerDataNew();
                         _myTimerDataNew.isSavedPreset = true;
