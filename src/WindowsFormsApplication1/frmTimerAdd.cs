@@ -125,8 +125,8 @@ namespace WindowsFormsApplication1
                 MessageBox.Show("You May Only have 2 Saved Presets in the Evaluation Version." + Environment.NewLine + 
                                 "It Only Costs $5 to Register and Support Northwind Apps.", "Evaluation Version Notice");
 
-                CheckBox senderX = (CheckBox)sender;
-                senderX.Checked = false;
+                CheckBox thisChkSender = (CheckBox)sender;
+                thisChkSender.Checked = false;
             }
             else
             {
